@@ -31,6 +31,10 @@ namespace Elrodex.ISZRKlient
             {
                 url = "https://iszr.gov.cz/prod/" + method;
             }
+            if (!string.IsNullOrEmpty(prostredi.Adresa))
+            {
+                url = prostredi.Adresa + method;
+            }
             if (async)
             {
                 url += "?async";
@@ -156,7 +160,7 @@ namespace Elrodex.ISZRKlient
             req.Zadost.RobCtiPodleUdajuData.DatumNarozeni = datumNarozeni;
             req.Zadost.RobCtiPodleUdajuData.DatumNarozeniSpecified = datumNarozeni.HasValue;
 
-            client.Endpoint.Behaviors.Add(new MessageLoggerBehavior(@".\"));
+            client.Endpoint.EndpointBehaviors.Add(new MessageLoggerBehavior("."));
 
             var result = client.IszrRobCtiPodleUdaju(req);
             return result;
@@ -221,7 +225,7 @@ namespace Elrodex.ISZRKlient
                 req.Zadost.RuianVyhledejAdresuData.Podminka.TypCislaDomovnihoKodSpecified = true;
             }
             req.Zadost.RuianVyhledejAdresuData.Podminka.UliceNazev = uliceNazev;
-            client.Endpoint.Behaviors.Add(new MessageLoggerBehavior(@".\"));
+            client.Endpoint.EndpointBehaviors.Add(new MessageLoggerBehavior("."));
             var result = client.IszrRuianVyhledejAdresu(req);
             return result;
         }

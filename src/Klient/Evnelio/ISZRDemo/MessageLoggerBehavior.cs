@@ -22,7 +22,7 @@ namespace Evnelio.ISZRDemo
 
         public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime)
         {
-            clientRuntime.MessageInspectors.Add(new MessageInspector(directory));
+            clientRuntime.ClientMessageInspectors.Add(new MessageInspector(directory));
         }
 
         public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher)

@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Elrodex.ISZRKlient.IszrRobCtiPodleUdaju
+namespace Elrodex.ISZRKlient.IszrRobCtiAifo
 {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.233")]

@@ -15,6 +15,7 @@ namespace Elrodex.ISZRKlient.IszrRobCtiPodleUdaju
         {
         }
 
+#if NETFRAMEWORK
         public IszrRobCtiPodleUdajuPortTypeClient(string endpointConfigurationName) :
             base(endpointConfigurationName)
         {
@@ -30,6 +31,7 @@ namespace Elrodex.ISZRKlient.IszrRobCtiPodleUdaju
         {
         }
 
+#endif
         public IszrRobCtiPodleUdajuPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
             base(binding, remoteAddress)
         {
