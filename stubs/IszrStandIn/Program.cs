@@ -1,0 +1,2 @@
+// Stands in for ISZR: starts the stand-in server (by default at https://localhost:7443/publikace/).
+IszrStandIn.StandIn.Create(args).Run();
