@@ -22,7 +22,11 @@ namespace ISZRKlient.Tests
             var predtim = Zaznamy();
             Thread.Sleep(20);
             volani();
-            var nove = Zaznamy().Except(predtim).Select(File.ReadAllText).ToList();
+            var soubory = Zaznamy().Except(predtim).ToList();
+            var nove = soubory.Select(File.ReadAllText).ToList();
+
+            // the files carry personal data: nobody but their owner may read them
+            Assert.All(soubory, soubor => Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode(soubor)));
 
             Assert.Contains(nove, obsah => obsah.Contains("<" + pozadavek + " "));
             Assert.Contains(nove, obsah => obsah.Contains("<" + odpoved + " "));

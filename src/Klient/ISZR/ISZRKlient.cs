@@ -109,7 +109,7 @@ namespace Elrodex.ISZRKlient
         #region E03 - poskytnuti udaju z AIFO se zadanim typu vyuziti
         public IszrRobCtiAifo.RobCtiAifoResponseType E03(ZadostInfo zadostInfo, byte[] aifo, IszrRobCtiAifo.TypVyuzitiPoskytnutiType vyuzitiPoskytnuti)
         {
-            var client = CreateClient<IszrRobCtiAifo.IszrRobCtiAifoPortTypeClient>("E03" , false);
+            using var client = CreateClient<IszrRobCtiAifo.IszrRobCtiAifoPortTypeClient>("E03" , false);
             var req = new IszrRobCtiAifo.RobCtiAifoType();
             req.ZadostInfo = new IszrRobCtiAifo.ZadostInfoIszrType();
             FillSystemPart(zadostInfo, req.ZadostInfo);
@@ -144,7 +144,7 @@ namespace Elrodex.ISZRKlient
 
         public IszrRobCtiPodleUdaju.RobCtiPodleUdajuResponseType E05(ZadostInfo zadostInfo, string prijmeni, string jmeno, int? adresa, DateTime? datumNarozeni)
         {
-            var client = CreateClient<IszrRobCtiPodleUdaju.IszrRobCtiPodleUdajuPortTypeClient>("E05", false);
+            using var client = CreateClient<IszrRobCtiPodleUdaju.IszrRobCtiPodleUdajuPortTypeClient>("E05", false);
             var req = new IszrRobCtiPodleUdaju.RobCtiPodleUdajuType();
             req.ZadostInfo = new IszrRobCtiPodleUdaju.ZadostInfoIszrType();
             FillSystemPart(zadostInfo, req.ZadostInfo);
@@ -171,7 +171,7 @@ namespace Elrodex.ISZRKlient
 
         public IszrRuianCtiAdresu.RuianCtiAdresuResponseType E36(ZadostInfo zadostInfo, int adresa)
         {
-            var client = CreateClient<IszrRuianCtiAdresu.IszrRuianCtiAdresuPortTypeClient>("E36", false);
+            using var client = CreateClient<IszrRuianCtiAdresu.IszrRuianCtiAdresuPortTypeClient>("E36", false);
             var req = new IszrRuianCtiAdresu.RuianCtiAdresuType();
             req.ZadostInfo = new IszrRuianCtiAdresu.ZadostInfoIszrType();
             FillSystemPart(zadostInfo, req.ZadostInfo);
@@ -191,7 +191,7 @@ namespace Elrodex.ISZRKlient
             string obecNazev, string castObce, string uliceNazev, int? cisloDomovni, int? cisloOrientacni,
             string cisloOrientacniPismeno, int? postaKod, int? typCislaDomovniho)
         {
-            var client = CreateClient<IszrRuianVyhledejAdresu.IszrRuianVyhledejAdresuPortTypeClient>("E37", false);
+            using var client = CreateClient<IszrRuianVyhledejAdresu.IszrRuianVyhledejAdresuPortTypeClient>("E37", false);
             var req = new IszrRuianVyhledejAdresu.RuianVyhledejAdresuType();
             req.ZadostInfo = new IszrRuianVyhledejAdresu.ZadostInfoIszrType();
             FillSystemPart(zadostInfo, req.ZadostInfo);

@@ -21,7 +21,6 @@ namespace Evnelio.ISZRDemo
         public void AfterReceiveReply(ref Message reply, object correlationState)
         {
             string data = reply.ToString();
-            Save(DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-ff") + "_response.xml", data);
             try
             {
                 var doc = new XmlDocument();
@@ -48,6 +47,7 @@ namespace Evnelio.ISZRDemo
             catch (Exception)
             {
             }
+            Save(DateTime.Now.ToString("yyyy-MM-dd_HH-mm-ss-ff") + "_response.xml", data);
         }
 
         
@@ -55,7 +55,16 @@ namespace Evnelio.ISZRDemo
         private void Save(string kategorie, string src)
         {
             string source = Path.Combine(directory, kategorie);
-            File.WriteAllText(source, src);
+            // zaznamy nesou osobni udaje: soubor cte a zapisuje jen jeho vlastnik
+            var options = new FileStreamOptions { Mode = FileMode.Create, Access = FileAccess.Write };
+            if (!OperatingSystem.IsWindows())
+            {
+                options.UnixCreateMode = UnixFileMode.UserRead | UnixFileMode.UserWrite;
+            }
+            using (var writer = new StreamWriter(source, options))
+            {
+                writer.Write(src);
+            }
         }
 
         public object BeforeSendRequest(ref Message request, IClientChannel channel)
