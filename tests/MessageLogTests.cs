@@ -26,7 +26,10 @@ namespace ISZRKlient.Tests
             var nove = soubory.Select(File.ReadAllText).ToList();
 
             // the files carry personal data: nobody but their owner may read them
-            Assert.All(soubory, soubor => Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode(soubor)));
+            if (!OperatingSystem.IsWindows())
+            {
+                Assert.All(soubory, soubor => Assert.Equal(UnixFileMode.UserRead | UnixFileMode.UserWrite, File.GetUnixFileMode(soubor)));
+            }
 
             Assert.Contains(nove, obsah => obsah.Contains("<" + pozadavek + " "));
             Assert.Contains(nove, obsah => obsah.Contains("<" + odpoved + " "));
