@@ -76,8 +76,7 @@ namespace Elrodex.ISZRKlient
 
         private T CreateClient<T>(string method, bool async) where T : class
         {
-            T client = this.CreateClient<T>(Binding(), EndpointAddress(method, async));
-            return client;
+            return this.CreateClient<T>(Binding(), EndpointAddress(method, async));
         }
 
         private static void SetProperty(object obj, string name, object value)
@@ -135,8 +134,7 @@ namespace Elrodex.ISZRKlient
                 Value = 1
             };
             req.Zadost.RobCtiAifoData.VyuzitiPoskytnuti = vyuzitiPoskytnuti;
-            var result = client.IszrRobCtiAifo(req);
-            return result;
+            return client.IszrRobCtiAifo(req);
         }
         #endregion
 
@@ -162,8 +160,7 @@ namespace Elrodex.ISZRKlient
 
             client.Endpoint.EndpointBehaviors.Add(new MessageLoggerBehavior("."));
 
-            var result = client.IszrRobCtiPodleUdaju(req);
-            return result;
+            return client.IszrRobCtiPodleUdaju(req);
         }
         #endregion
 
@@ -182,8 +179,7 @@ namespace Elrodex.ISZRKlient
             req.Zadost.RuianCtiAdresuData = new IszrRuianCtiAdresu.CtiAdresuDotazType();
             req.Zadost.RuianCtiAdresuData.Kod = adresa;
             req.Zadost.RuianCtiAdresuData.FormatAdresy = IszrRuianCtiAdresu.FormatAdresyType.VSECHNY;
-            var result = client.IszrRuianCtiAdresu(req);
-            return result;
+            return client.IszrRuianCtiAdresu(req);
         }
         #endregion
 
@@ -226,8 +222,7 @@ namespace Elrodex.ISZRKlient
             }
             req.Zadost.RuianVyhledejAdresuData.Podminka.UliceNazev = uliceNazev;
             client.Endpoint.EndpointBehaviors.Add(new MessageLoggerBehavior("."));
-            var result = client.IszrRuianVyhledejAdresu(req);
-            return result;
+            return client.IszrRuianVyhledejAdresu(req);
         }
     }
 }
