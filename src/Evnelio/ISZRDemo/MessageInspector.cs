@@ -52,18 +52,18 @@ namespace Evnelio.ISZRDemo
 
         
 
-        private void Save(string kategorie, string src)
+        private void Save(string fileName, string content)
         {
-            string source = Path.Combine(directory, kategorie);
+            string path = Path.Combine(directory, fileName);
             // zaznamy nesou osobni udaje: soubor cte a zapisuje jen jeho vlastnik
             var options = new FileStreamOptions { Mode = FileMode.Create, Access = FileAccess.Write };
             if (!OperatingSystem.IsWindows())
             {
                 options.UnixCreateMode = UnixFileMode.UserRead | UnixFileMode.UserWrite;
             }
-            using (var writer = new StreamWriter(source, options))
+            using (var writer = new StreamWriter(path, options))
             {
-                writer.Write(src);
+                writer.Write(content);
             }
         }
 
